@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class cameraRotation : MonoBehaviour {
+	public float distance, min, max;
+}
