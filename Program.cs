@@ -17,7 +17,7 @@ class Program {
 			var routine = script.OnTriggerEnter((Collider)new GameObject(tag) { tag = tag }.AddComponent(typeof(Collider)));
 			while (routine.MoveNext()) {}
 			var joint = (Joint)truck.GetComponent(typeof(Joint));
-			Console.WriteLine($"{tag}: joint {joint?.connectedBody.gameObject.name}, midPoint z {midPoint.localPosition.z}, Support {GameObject.Find("Support") != null}, camera {camera.distance} {camera.min}-{camera.max}, AudioSource {truck.GetComponent(typeof(AudioSource)) != null}");
+			Console.WriteLine($"{tag}: joint {joint?.connectedBody.gameObject.name ?? "none"}, midPoint z {midPoint.localPosition.z}, Support {GameObject.Find("Support") != null}, camera {camera.distance} {camera.min}-{camera.max}, AudioSource {truck.GetComponent(typeof(AudioSource)) != null}");
 		}
 	}
 }
